@@ -1,0 +1,7 @@
+namespace VallaLio.Seed.Dependency
+{
+    public interface ICallbackConfigDiContainer
+    {
+        void Configure<TContainer>(TContainer container);
+    }
+}

@@ -1,0 +1,6 @@
+namespace VallaLio.Seed.Dependency
+{
+    public interface IDiContainer
+    {
+    }
+}

@@ -37,12 +37,12 @@ namespace VallaLio.Seed.Cryptography
         /// <returns>Returns the generated hashed string.</returns>
         protected override string Generate(string firstKey, string secondKey = null)
         {
-            var mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
+            var md5 = new MD5CryptoServiceProvider();
 
             var encoding = new ASCIIEncoding();
             var byteToBeHashed = encoding.GetBytes(secondKey == null? firstKey : GetMergedKeys(firstKey, secondKey));
 
-            var hashedBytes = mD5CryptoServiceProvider.ComputeHash(byteToBeHashed);
+            var hashedBytes = md5.ComputeHash(byteToBeHashed);
 
             var hashedString = BitConverter.ToString(hashedBytes).Replace("-", string.Empty);
 

@@ -44,9 +44,7 @@ namespace VallaLio.Seed.Cryptography
 
             var hashedBytes = md5.ComputeHash(byteToBeHashed);
 
-            var hashedString = BitConverter.ToString(hashedBytes).Replace("-", string.Empty);
-
-            return hashedString;
+            return BitConverter.ToString(hashedBytes).Replace("-", string.Empty);
         }
 
         /// <summary>
